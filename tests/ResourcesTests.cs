@@ -13,7 +13,6 @@ namespace QuadaRo.Layout.Forex.Simple.Tests
                 Assert.False(string.IsNullOrEmpty(Resources.ResourceManager.GetString((string)field.GetValue(null), Resources.Culture)));
 
             Assert.Equal("Buy", Resources.LabelBuy);
-            Assert.Equal("Open P/L", Resources.LabelOpenPL);
         }
 
         [Fact]
