@@ -50,8 +50,7 @@ namespace QuadaRo.Layout.Forex.Simple.Properties {
         public static object InternalSyncObject {
             get {
                 if ((_internalSyncObject == null)) {
-                    object o = new object();
-                    object t = global::System.Threading.Interlocked.CompareExchange(ref _internalSyncObject, o, null);
+                    global::System.Threading.Interlocked.CompareExchange(ref _internalSyncObject, new object(), null);
                 }
                 return _internalSyncObject;
             }
